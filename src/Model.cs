@@ -1,7 +1,7 @@
 namespace PrineZa
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     [EdmEntityType(NamespaceName="PrineZa", Name="RS_监控考核明细表")]

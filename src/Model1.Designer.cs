@@ -7,10 +7,10 @@ namespace PrineZa
     /// <summary>
     /// 直营巡店考核
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_直营巡店考核主表")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_直营巡店考核主表")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class RS_直营巡店考核主表 : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class RS_直营巡店考核主表 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
     
@@ -30,7 +30,7 @@ namespace PrineZa
         /// <summary>
         /// 单号
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 单号
         {
@@ -44,7 +44,7 @@ namespace PrineZa
                 {
                     On单号Changing(value);
                     ReportPropertyChanging("单号");
-                    _单号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _单号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("单号");
                     On单号Changed();
                 }
@@ -57,7 +57,7 @@ namespace PrineZa
         /// <summary>
         /// 店号
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 店号
         {
@@ -69,7 +69,7 @@ namespace PrineZa
             {
                 On店号Changing(value);
                 ReportPropertyChanging("店号");
-                _店号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _店号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("店号");
                 On店号Changed();
             }
@@ -81,7 +81,7 @@ namespace PrineZa
         /// <summary>
         /// 店长
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 店长
         {
@@ -93,7 +93,7 @@ namespace PrineZa
             {
                 On店长Changing(value);
                 ReportPropertyChanging("店长");
-                _店长 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _店长 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("店长");
                 On店长Changed();
             }
@@ -105,7 +105,7 @@ namespace PrineZa
         /// <summary>
         /// 区域督导
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 区域督导
         {
@@ -117,7 +117,7 @@ namespace PrineZa
             {
                 On区域督导Changing(value);
                 ReportPropertyChanging("区域督导");
-                _区域督导 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _区域督导 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("区域督导");
                 On区域督导Changed();
             }
@@ -129,7 +129,7 @@ namespace PrineZa
         /// <summary>
         /// 考核时间
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 考核时间
         {
@@ -141,7 +141,7 @@ namespace PrineZa
             {
                 On考核时间Changing(value);
                 ReportPropertyChanging("考核时间");
-                _考核时间 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _考核时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("考核时间");
                 On考核时间Changed();
             }
@@ -153,7 +153,7 @@ namespace PrineZa
         /// <summary>
         /// 考核人
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 考核人
         {
@@ -165,7 +165,7 @@ namespace PrineZa
             {
                 On考核人Changing(value);
                 ReportPropertyChanging("考核人");
-                _考核人 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _考核人 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("考核人");
                 On考核人Changed();
             }
@@ -177,7 +177,7 @@ namespace PrineZa
         /// <summary>
         /// 公司指派
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> 公司指派
         {
@@ -189,7 +189,7 @@ namespace PrineZa
             {
                 On公司指派Changing(value);
                 ReportPropertyChanging("公司指派");
-                _公司指派 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _公司指派 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("公司指派");
                 On公司指派Changed();
             }
@@ -201,7 +201,7 @@ namespace PrineZa
         /// <summary>
         /// 督导指派
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> 督导指派
         {
@@ -213,7 +213,7 @@ namespace PrineZa
             {
                 On督导指派Changing(value);
                 ReportPropertyChanging("督导指派");
-                _督导指派 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _督导指派 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("督导指派");
                 On督导指派Changed();
             }
@@ -225,7 +225,7 @@ namespace PrineZa
         /// <summary>
         /// 自考
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> 自考
         {
@@ -237,7 +237,7 @@ namespace PrineZa
             {
                 On自考Changing(value);
                 ReportPropertyChanging("自考");
-                _自考 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _自考 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("自考");
                 On自考Changed();
             }
@@ -249,7 +249,7 @@ namespace PrineZa
         /// <summary>
         /// 改进项目1
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 改进项目1
         {
@@ -261,7 +261,7 @@ namespace PrineZa
             {
                 On改进项目1Changing(value);
                 ReportPropertyChanging("改进项目1");
-                _改进项目1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _改进项目1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("改进项目1");
                 On改进项目1Changed();
             }
@@ -273,7 +273,7 @@ namespace PrineZa
         /// <summary>
         /// 改进限期1
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 改进限期1
         {
@@ -285,7 +285,7 @@ namespace PrineZa
             {
                 On改进限期1Changing(value);
                 ReportPropertyChanging("改进限期1");
-                _改进限期1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _改进限期1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("改进限期1");
                 On改进限期1Changed();
             }
@@ -297,7 +297,7 @@ namespace PrineZa
         /// <summary>
         /// 改进项目2
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 改进项目2
         {
@@ -309,7 +309,7 @@ namespace PrineZa
             {
                 On改进项目2Changing(value);
                 ReportPropertyChanging("改进项目2");
-                _改进项目2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _改进项目2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("改进项目2");
                 On改进项目2Changed();
             }
@@ -321,7 +321,7 @@ namespace PrineZa
         /// <summary>
         /// 改进限期2
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 改进限期2
         {
@@ -333,7 +333,7 @@ namespace PrineZa
             {
                 On改进限期2Changing(value);
                 ReportPropertyChanging("改进限期2");
-                _改进限期2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _改进限期2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("改进限期2");
                 On改进限期2Changed();
             }
@@ -345,7 +345,7 @@ namespace PrineZa
         /// <summary>
         /// 改进项目3
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 改进项目3
         {
@@ -357,7 +357,7 @@ namespace PrineZa
             {
                 On改进项目3Changing(value);
                 ReportPropertyChanging("改进项目3");
-                _改进项目3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _改进项目3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("改进项目3");
                 On改进项目3Changed();
             }
@@ -369,7 +369,7 @@ namespace PrineZa
         /// <summary>
         /// 改进限期3
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 改进限期3
         {
@@ -381,7 +381,7 @@ namespace PrineZa
             {
                 On改进限期3Changing(value);
                 ReportPropertyChanging("改进限期3");
-                _改进限期3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _改进限期3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("改进限期3");
                 On改进限期3Changed();
             }
@@ -393,7 +393,7 @@ namespace PrineZa
         /// <summary>
         /// 改进项目4
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 改进项目4
         {
@@ -405,7 +405,7 @@ namespace PrineZa
             {
                 On改进项目4Changing(value);
                 ReportPropertyChanging("改进项目4");
-                _改进项目4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _改进项目4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("改进项目4");
                 On改进项目4Changed();
             }
@@ -417,7 +417,7 @@ namespace PrineZa
         /// <summary>
         /// 改进限期4
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 改进限期4
         {
@@ -429,7 +429,7 @@ namespace PrineZa
             {
                 On改进限期4Changing(value);
                 ReportPropertyChanging("改进限期4");
-                _改进限期4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _改进限期4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("改进限期4");
                 On改进限期4Changed();
             }
@@ -441,7 +441,7 @@ namespace PrineZa
         /// <summary>
         /// 优良项目1
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 优良项目1
         {
@@ -453,7 +453,7 @@ namespace PrineZa
             {
                 On优良项目1Changing(value);
                 ReportPropertyChanging("优良项目1");
-                _优良项目1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _优良项目1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("优良项目1");
                 On优良项目1Changed();
             }
@@ -465,7 +465,7 @@ namespace PrineZa
         /// <summary>
         /// 优良项目2
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 优良项目2
         {
@@ -477,7 +477,7 @@ namespace PrineZa
             {
                 On优良项目2Changing(value);
                 ReportPropertyChanging("优良项目2");
-                _优良项目2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _优良项目2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("优良项目2");
                 On优良项目2Changed();
             }
@@ -489,7 +489,7 @@ namespace PrineZa
         /// <summary>
         /// 优良项目3
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 优良项目3
         {
@@ -501,7 +501,7 @@ namespace PrineZa
             {
                 On优良项目3Changing(value);
                 ReportPropertyChanging("优良项目3");
-                _优良项目3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _优良项目3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("优良项目3");
                 On优良项目3Changed();
             }
@@ -513,7 +513,7 @@ namespace PrineZa
         /// <summary>
         /// 储备干部建议1
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 储备干部建议1
         {
@@ -525,7 +525,7 @@ namespace PrineZa
             {
                 On储备干部建议1Changing(value);
                 ReportPropertyChanging("储备干部建议1");
-                _储备干部建议1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _储备干部建议1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("储备干部建议1");
                 On储备干部建议1Changed();
             }
@@ -537,7 +537,7 @@ namespace PrineZa
         /// <summary>
         /// 储备干部建议2
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 储备干部建议2
         {
@@ -549,7 +549,7 @@ namespace PrineZa
             {
                 On储备干部建议2Changing(value);
                 ReportPropertyChanging("储备干部建议2");
-                _储备干部建议2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _储备干部建议2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("储备干部建议2");
                 On储备干部建议2Changed();
             }
@@ -561,7 +561,7 @@ namespace PrineZa
         /// <summary>
         /// 可培养人员
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 可培养人员
         {
@@ -573,7 +573,7 @@ namespace PrineZa
             {
                 On可培养人员Changing(value);
                 ReportPropertyChanging("可培养人员");
-                _可培养人员 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _可培养人员 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("可培养人员");
                 On可培养人员Changed();
             }
@@ -585,7 +585,7 @@ namespace PrineZa
         /// <summary>
         /// 跟进人
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 跟进人
         {
@@ -597,7 +597,7 @@ namespace PrineZa
             {
                 On跟进人Changing(value);
                 ReportPropertyChanging("跟进人");
-                _跟进人 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _跟进人 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("跟进人");
                 On跟进人Changed();
             }
@@ -609,7 +609,7 @@ namespace PrineZa
         /// <summary>
         /// 状态
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 状态
         {
@@ -621,7 +621,7 @@ namespace PrineZa
             {
                 On状态Changing(value);
                 ReportPropertyChanging("状态");
-                _状态 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _状态 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("状态");
                 On状态Changed();
             }
@@ -633,7 +633,7 @@ namespace PrineZa
         /// <summary>
         /// 服务分
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 服务分
         {
@@ -645,7 +645,7 @@ namespace PrineZa
             {
                 On服务分Changing(value);
                 ReportPropertyChanging("服务分");
-                _服务分 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _服务分 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("服务分");
                 On服务分Changed();
             }
@@ -657,7 +657,7 @@ namespace PrineZa
         /// <summary>
         /// 总分
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> 总分
         {
@@ -669,7 +669,7 @@ namespace PrineZa
             {
                 On总分Changing(value);
                 ReportPropertyChanging("总分");
-                _总分 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _总分 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总分");
                 On总分Changed();
             }
@@ -681,7 +681,7 @@ namespace PrineZa
         /// <summary>
         /// 改进项目5
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 改进项目5
         {
@@ -693,7 +693,7 @@ namespace PrineZa
             {
                 On改进项目5Changing(value);
                 ReportPropertyChanging("改进项目5");
-                _改进项目5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _改进项目5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("改进项目5");
                 On改进项目5Changed();
             }
@@ -705,7 +705,7 @@ namespace PrineZa
         /// <summary>
         /// 改进限期5
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 改进限期5
         {
@@ -717,7 +717,7 @@ namespace PrineZa
             {
                 On改进限期5Changing(value);
                 ReportPropertyChanging("改进限期5");
-                _改进限期5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _改进限期5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("改进限期5");
                 On改进限期5Changed();
             }
@@ -729,7 +729,7 @@ namespace PrineZa
         /// <summary>
         /// 改进项目6
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 改进项目6
         {
@@ -741,7 +741,7 @@ namespace PrineZa
             {
                 On改进项目6Changing(value);
                 ReportPropertyChanging("改进项目6");
-                _改进项目6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _改进项目6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("改进项目6");
                 On改进项目6Changed();
             }
@@ -753,7 +753,7 @@ namespace PrineZa
         /// <summary>
         /// 改进限期6
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 改进限期6
         {
@@ -765,7 +765,7 @@ namespace PrineZa
             {
                 On改进限期6Changing(value);
                 ReportPropertyChanging("改进限期6");
-                _改进限期6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _改进限期6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("改进限期6");
                 On改进限期6Changed();
             }
@@ -777,7 +777,7 @@ namespace PrineZa
         /// <summary>
         /// 职位
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 职位
         {
@@ -789,7 +789,7 @@ namespace PrineZa
             {
                 On职位Changing(value);
                 ReportPropertyChanging("职位");
-                _职位 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _职位 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("职位");
                 On职位Changed();
             }
@@ -801,7 +801,7 @@ namespace PrineZa
         /// <summary>
         /// 奖罚人员
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 奖罚人员
         {
@@ -813,7 +813,7 @@ namespace PrineZa
             {
                 On奖罚人员Changing(value);
                 ReportPropertyChanging("奖罚人员");
-                _奖罚人员 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _奖罚人员 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("奖罚人员");
                 On奖罚人员Changed();
             }
@@ -825,7 +825,7 @@ namespace PrineZa
         /// <summary>
         /// 管辖指派
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> 管辖指派
         {
@@ -837,7 +837,7 @@ namespace PrineZa
             {
                 On管辖指派Changing(value);
                 ReportPropertyChanging("管辖指派");
-                _管辖指派 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _管辖指派 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("管辖指派");
                 On管辖指派Changed();
             }
@@ -848,7 +848,7 @@ namespace PrineZa
         /// <summary>
         /// 未执行收出仓件数
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 未执行收出仓件数
         {
@@ -860,7 +860,7 @@ namespace PrineZa
             {
                 On未执行收出仓件数Changing(value);
                 ReportPropertyChanging("未执行收出仓件数");
-                _未执行收出仓件数 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _未执行收出仓件数 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("未执行收出仓件数");
                 On未执行收出仓件数Changed();
             }
@@ -871,7 +871,7 @@ namespace PrineZa
         /// <summary>
         /// 次品未登记件数
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 次品未登记件数
         {
@@ -883,7 +883,7 @@ namespace PrineZa
             {
                 On次品未登记件数Changing(value);
                 ReportPropertyChanging("次品未登记件数");
-                _次品未登记件数 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _次品未登记件数 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("次品未登记件数");
                 On次品未登记件数Changed();
             }
@@ -894,7 +894,7 @@ namespace PrineZa
         /// <summary>
         /// 特价改错漏改件数
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 特价改错漏改件数
         {
@@ -906,7 +906,7 @@ namespace PrineZa
             {
                 On特价改错漏改件数Changing(value);
                 ReportPropertyChanging("特价改错漏改件数");
-                _特价改错漏改件数 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _特价改错漏改件数 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("特价改错漏改件数");
                 On特价改错漏改件数Changed();
             }
@@ -917,7 +917,7 @@ namespace PrineZa
         /// <summary>
         /// 未出样件数
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 未出样件数
         {
@@ -929,7 +929,7 @@ namespace PrineZa
             {
                 On未出样件数Changing(value);
                 ReportPropertyChanging("未出样件数");
-                _未出样件数 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _未出样件数 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("未出样件数");
                 On未出样件数Changed();
             }
@@ -940,7 +940,7 @@ namespace PrineZa
         /// <summary>
         /// 制度扣罚金额
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> 制度扣罚金额
         {
@@ -952,7 +952,7 @@ namespace PrineZa
             {
                 On制度扣罚金额Changing(value);
                 ReportPropertyChanging("制度扣罚金额");
-                _制度扣罚金额 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _制度扣罚金额 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("制度扣罚金额");
                 On制度扣罚金额Changed();
             }
@@ -963,7 +963,7 @@ namespace PrineZa
         /// <summary>
         /// 制度扣罚备注
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 制度扣罚备注
         {
@@ -975,7 +975,7 @@ namespace PrineZa
             {
                 On制度扣罚备注Changing(value);
                 ReportPropertyChanging("制度扣罚备注");
-                _制度扣罚备注 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _制度扣罚备注 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("制度扣罚备注");
                 On制度扣罚备注Changed();
             }
@@ -986,7 +986,7 @@ namespace PrineZa
         /// <summary>
         /// 未总结扣罚
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> 未总结扣罚
         {
@@ -998,7 +998,7 @@ namespace PrineZa
             {
                 On未总结扣罚Changing(value);
                 ReportPropertyChanging("未总结扣罚");
-                _未总结扣罚 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _未总结扣罚 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("未总结扣罚");
                 On未总结扣罚Changed();
             }
@@ -1017,10 +1017,10 @@ namespace PrineZa
     /// <summary>
     /// 补贴周期排除表
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="SP_补贴周期排除表")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="SP_补贴周期排除表")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SP_补贴周期排除表 : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SP_补贴周期排除表 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
     
@@ -1044,7 +1044,7 @@ namespace PrineZa
         /// <summary>
         /// 款号
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 款号
         {
@@ -1058,7 +1058,7 @@ namespace PrineZa
                 {
                     On款号Changing(value);
                     ReportPropertyChanging("款号");
-                    _款号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _款号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("款号");
                     On款号Changed();
                 }
@@ -1071,7 +1071,7 @@ namespace PrineZa
         /// <summary>
         /// 颜色
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 颜色
         {
@@ -1085,7 +1085,7 @@ namespace PrineZa
                 {
                     On颜色Changing(value);
                     ReportPropertyChanging("颜色");
-                    _颜色 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _颜色 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("颜色");
                     On颜色Changed();
                 }
@@ -1098,7 +1098,7 @@ namespace PrineZa
         /// <summary>
         /// 修改人
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 修改人
         {
@@ -1110,7 +1110,7 @@ namespace PrineZa
             {
                 On修改人Changing(value);
                 ReportPropertyChanging("修改人");
-                _修改人 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _修改人 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("修改人");
                 On修改人Changed();
             }
@@ -1122,7 +1122,7 @@ namespace PrineZa
         /// <summary>
         /// 修改时间
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> 修改时间
         {
@@ -1134,7 +1134,7 @@ namespace PrineZa
             {
                 On修改时间Changing(value);
                 ReportPropertyChanging("修改时间");
-                _修改时间 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _修改时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("修改时间");
                 On修改时间Changed();
             }
@@ -1146,7 +1146,7 @@ namespace PrineZa
         /// <summary>
         /// 特区区域
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 特区区域
         {
@@ -1160,7 +1160,7 @@ namespace PrineZa
                 {
                     On特区区域Changing(value);
                     ReportPropertyChanging("特区区域");
-                    _特区区域 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _特区区域 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("特区区域");
                     On特区区域Changed();
                 }

@@ -8,9 +8,9 @@ namespace PrineZa
     /// 没有元数据文档可用。
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="MJ_满减活动表")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="MJ_满减活动表")]
     [global::System.Serializable()]
-    public partial class MJ_满减活动表 : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class MJ_满减活动表 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
         /// <summary>
@@ -30,7 +30,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ID
         {
@@ -56,7 +56,7 @@ namespace PrineZa
                     ReportPropertyChanging("ID");
                     // For a value type, SetValidValue returns the value unchanged. The call is
                     // kept so that every setter goes through the same path.
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -74,7 +74,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 活动类型
         {
@@ -91,7 +91,7 @@ namespace PrineZa
                 ReportPropertyChanging("活动类型");
                 // Passing true allows null, which matches IsNullable=true in the attribute above.
                 // Changing either one without the other makes the model and the setter disagree.
-                _活动类型 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _活动类型 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("活动类型");
                 OnMJ_活动类型Changed();
             }
@@ -107,7 +107,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 活动区域
         {
@@ -119,7 +119,7 @@ namespace PrineZa
             {
                 OnMJ_活动区域Changing(value);
                 ReportPropertyChanging("活动区域");
-                _活动区域 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _活动区域 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("活动区域");
                 OnMJ_活动区域Changed();
             }
@@ -131,7 +131,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 活动店类
         {
@@ -143,7 +143,7 @@ namespace PrineZa
             {
                 OnMJ_活动店类Changing(value);
                 ReportPropertyChanging("活动店类");
-                _活动店类 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _活动店类 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("活动店类");
                 OnMJ_活动店类Changed();
             }
@@ -155,7 +155,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 活动店号
         {
@@ -167,7 +167,7 @@ namespace PrineZa
             {
                 OnMJ_活动店号Changing(value);
                 ReportPropertyChanging("活动店号");
-                _活动店号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _活动店号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("活动店号");
                 OnMJ_活动店号Changed();
             }
@@ -179,7 +179,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> 开始日期
         {
@@ -193,7 +193,7 @@ namespace PrineZa
                 ReportPropertyChanging("开始日期");
                 // For Nullable<DateTime>, SetValidValue passes null through, so an unset start
                 // date stays null and is not replaced by a default date.
-                _开始日期 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _开始日期 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("开始日期");
                 OnMJ_开始日期Changed();
             }
@@ -205,7 +205,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> 结束日期
         {
@@ -219,7 +219,7 @@ namespace PrineZa
                 ReportPropertyChanging("结束日期");
                 // Nothing here checks that the end date falls on or after the start date. Any
                 // ordering rule has to live outside this setter.
-                _结束日期 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _结束日期 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("结束日期");
                 OnMJ_结束日期Changed();
             }
@@ -231,7 +231,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> 满金额
         {
@@ -245,7 +245,7 @@ namespace PrineZa
                 ReportPropertyChanging("满金额");
                 // Like every value setter in this class, this one accepts any Int32, including
                 // zero and negative numbers.
-                _满金额 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _满金额 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("满金额");
                 OnMJ_满金额Changed();
             }
@@ -257,7 +257,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> 减金额
         {
@@ -271,7 +271,7 @@ namespace PrineZa
                 ReportPropertyChanging("减金额");
                 // This setter does not compare the value with 满金额. For example, 满金额 = 100 with 减金额
                 // = 150 is stored as given.
-                _减金额 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _减金额 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("减金额");
                 OnMJ_减金额Changed();
             }
@@ -283,7 +283,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 备注
         {
@@ -295,7 +295,7 @@ namespace PrineZa
             {
                 OnMJ_备注Changing(value);
                 ReportPropertyChanging("备注");
-                _备注 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _备注 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("备注");
                 OnMJ_备注Changed();
             }
@@ -308,7 +308,7 @@ namespace PrineZa
         /// This property and the ones after it have no XML summary, unlike the earlier ones. Their
         /// attributes still put them in both the EDM mapping and the data contract.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 活动方案
         {
@@ -320,7 +320,7 @@ namespace PrineZa
             {
                 OnMJ_活动方案Changing(value);
                 ReportPropertyChanging("活动方案");
-                _活动方案 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _活动方案 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("活动方案");
                 OnMJ_活动方案Changed();
             }
@@ -328,7 +328,7 @@ namespace PrineZa
         private global::System.String _活动方案;
         partial void OnMJ_活动方案Changing(global::System.String value);
         partial void OnMJ_活动方案Changed();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> 满数量
         {
@@ -340,7 +340,7 @@ namespace PrineZa
             {
                 OnMJ_满数量Changing(value);
                 ReportPropertyChanging("满数量");
-                _满数量 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _满数量 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("满数量");
                 OnMJ_满数量Changed();
             }
@@ -349,7 +349,7 @@ namespace PrineZa
         partial void OnMJ_满数量Changing(Nullable<global::System.Int32> value);
         partial void OnMJ_满数量Changed();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> 再打折
         {
@@ -363,7 +363,7 @@ namespace PrineZa
                 ReportPropertyChanging("再打折");
                 // A nullable decimal, so null and 0 are different stored states. Code that reads
                 // this property has to handle null separately.
-                _再打折 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _再打折 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("再打折");
                 OnMJ_再打折Changed();
             }
@@ -372,7 +372,7 @@ namespace PrineZa
         partial void OnMJ_再打折Changing(Nullable<global::System.Decimal> value);
         partial void OnMJ_再打折Changed();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 大分类货品
         {
@@ -384,7 +384,7 @@ namespace PrineZa
             {
                 OnMJ_大分类货品Changing(value);
                 ReportPropertyChanging("大分类货品");
-                _大分类货品 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _大分类货品 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("大分类货品");
                 OnMJ_大分类货品Changed();
             }
@@ -393,7 +393,7 @@ namespace PrineZa
         partial void OnMJ_大分类货品Changing(global::System.String value);
         partial void OnMJ_大分类货品Changed();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<bool> 是否吊牌价
         {
@@ -409,7 +409,7 @@ namespace PrineZa
                 Onms_是否吊牌价Changing(value);
                 ReportPropertyChanging("是否吊牌价");
                 // Null, true and false are three distinct stored states.
-                _是否吊牌价 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _是否吊牌价 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("是否吊牌价");
                 Onms_是否吊牌价Changed();
             }
@@ -418,7 +418,7 @@ namespace PrineZa
         partial void Onms_是否吊牌价Changing(Nullable<bool> value);
         partial void Onms_是否吊牌价Changed();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 操作人
         {
@@ -430,7 +430,7 @@ namespace PrineZa
             {
                 OnMJ_操作人Changing(value);
                 ReportPropertyChanging("操作人");
-                _操作人 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _操作人 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("操作人");
                 OnMJ_操作人Changed();
             }
@@ -439,7 +439,7 @@ namespace PrineZa
         partial void OnMJ_操作人Changing(global::System.String value);
         partial void OnMJ_操作人Changed();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> 操作时间
         {
@@ -453,7 +453,7 @@ namespace PrineZa
                 ReportPropertyChanging("操作时间");
                 // The setter does not fill this time in. It holds whatever the caller assigns, and
                 // stays null if nothing is assigned.
-                _操作时间 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _操作时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("操作时间");
                 OnMJ_操作时间Changed();
             }
@@ -471,9 +471,9 @@ namespace PrineZa
     /// 没有元数据文档可用。
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="NPD_NEWSHOPPAYDETAIL")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="NPD_NEWSHOPPAYDETAIL")]
     [global::System.Serializable()]
-    public partial class NPD_NEWSHOPPAYDETAIL : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class NPD_NEWSHOPPAYDETAIL : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
         /// <summary>
@@ -518,7 +518,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_LCCODE_LC
         {
@@ -536,7 +536,7 @@ namespace PrineZa
                 // the field keeps its old value because the store never happens.
                 // ReportPropertyChanging has already run by then, so the change tracker may hold
                 // an unmatched changing notification.
-                _NPD_LCCODE_LC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NPD_LCCODE_LC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NPD_LCCODE_LC");
                 OnNPD_LCCODE_LCChanged();
             }
@@ -548,7 +548,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_SALEDATE
         {
@@ -562,7 +562,7 @@ namespace PrineZa
                 ReportPropertyChanging("NPD_SALEDATE");
                 // Same non-null rule as the other required strings: null throws here. An empty
                 // string is not null, so it is accepted.
-                _NPD_SALEDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NPD_SALEDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NPD_SALEDATE");
                 OnNPD_SALEDATEChanged();
             }
@@ -574,7 +574,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_EMPCODE_EMP
         {
@@ -586,7 +586,7 @@ namespace PrineZa
             {
                 OnNPD_EMPCODE_EMPChanging(value);
                 ReportPropertyChanging("NPD_EMPCODE_EMP");
-                _NPD_EMPCODE_EMP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NPD_EMPCODE_EMP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NPD_EMPCODE_EMP");
                 OnNPD_EMPCODE_EMPChanged();
             }
@@ -598,7 +598,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_COMPUTERNO
         {
@@ -610,7 +610,7 @@ namespace PrineZa
             {
                 OnNPD_COMPUTERNOChanging(value);
                 ReportPropertyChanging("NPD_COMPUTERNO");
-                _NPD_COMPUTERNO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NPD_COMPUTERNO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NPD_COMPUTERNO");
                 OnNPD_COMPUTERNOChanged();
             }
@@ -622,7 +622,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NPD_FLOWNO
         {
@@ -635,7 +635,7 @@ namespace PrineZa
                 OnNPD_FLOWNOChanging(value);
                 ReportPropertyChanging("NPD_FLOWNO");
                 // There is no range check, so zero and negative flow numbers are stored as given.
-                _NPD_FLOWNO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NPD_FLOWNO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NPD_FLOWNO");
                 OnNPD_FLOWNOChanged();
             }
@@ -647,7 +647,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_CRCODE_CR
         {
@@ -660,7 +660,7 @@ namespace PrineZa
                 OnNPD_CRCODE_CRChanging(value);
                 ReportPropertyChanging("NPD_CRCODE_CR");
                 // Optional column: null is accepted and stored.
-                _NPD_CRCODE_CR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NPD_CRCODE_CR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NPD_CRCODE_CR");
                 OnNPD_CRCODE_CRChanged();
             }
@@ -672,7 +672,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal NPD_AMOUNT
         {
@@ -686,7 +686,7 @@ namespace PrineZa
                 ReportPropertyChanging("NPD_AMOUNT");
                 // The decimal is stored at full precision. Any rounding or scale limit comes only
                 // from the mapped column when the entity is saved.
-                _NPD_AMOUNT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NPD_AMOUNT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NPD_AMOUNT");
                 OnNPD_AMOUNTChanged();
             }
@@ -698,7 +698,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_STATUS
         {
@@ -712,7 +712,7 @@ namespace PrineZa
                 ReportPropertyChanging("NPD_STATUS");
                 // A required string. A null status throws here, including when it comes through
                 // the factory.
-                _NPD_STATUS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NPD_STATUS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NPD_STATUS");
                 OnNPD_STATUSChanged();
             }
@@ -724,7 +724,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> NPD_TRANDATE
         {
@@ -736,7 +736,7 @@ namespace PrineZa
             {
                 OnNPD_TRANDATEChanging(value);
                 ReportPropertyChanging("NPD_TRANDATE");
-                _NPD_TRANDATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NPD_TRANDATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NPD_TRANDATE");
                 OnNPD_TRANDATEChanged();
             }
@@ -748,7 +748,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> NPD_CASHBOOKSALEPRC
         {
@@ -762,7 +762,7 @@ namespace PrineZa
                 ReportPropertyChanging("NPD_CASHBOOKSALEPRC");
                 // This is an Int32 despite the price-like name, so fractional amounts cannot be
                 // held here.
-                _NPD_CASHBOOKSALEPRC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NPD_CASHBOOKSALEPRC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NPD_CASHBOOKSALEPRC");
                 OnNPD_CASHBOOKSALEPRCChanged();
             }
@@ -774,7 +774,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_REGID
         {
@@ -786,7 +786,7 @@ namespace PrineZa
             {
                 OnNPD_REGIDChanging(value);
                 ReportPropertyChanging("NPD_REGID");
-                _NPD_REGID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NPD_REGID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NPD_REGID");
                 OnNPD_REGIDChanged();
             }
@@ -798,7 +798,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_TURN_NO
         {
@@ -812,7 +812,7 @@ namespace PrineZa
                 ReportPropertyChanging("NPD_TURN_NO");
                 // The last required string set by the factory. It runs before the key, so a null
                 // value here stops the factory before NPD_ID is assigned.
-                _NPD_TURN_NO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NPD_TURN_NO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NPD_TURN_NO");
                 OnNPD_TURN_NOChanged();
             }
@@ -824,7 +824,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NPD_ID
         {
@@ -840,7 +840,7 @@ namespace PrineZa
                 {
                     OnNPD_IDChanging(value);
                     ReportPropertyChanging("NPD_ID");
-                    _NPD_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NPD_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NPD_ID");
                     OnNPD_IDChanged();
                 }
@@ -853,7 +853,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> NPD_BILLAMOUNT
         {
@@ -867,7 +867,7 @@ namespace PrineZa
                 ReportPropertyChanging("NPD_BILLAMOUNT");
                 // A nullable decimal, separate from the required NPD_AMOUNT. Nothing here ties the
                 // two values together.
-                _NPD_BILLAMOUNT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NPD_BILLAMOUNT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NPD_BILLAMOUNT");
                 OnNPD_BILLAMOUNTChanged();
             }
@@ -879,7 +879,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> NPD_FLOWNOOFFLINE
         {
@@ -893,7 +893,7 @@ namespace PrineZa
                 ReportPropertyChanging("NPD_FLOWNOOFFLINE");
                 // An optional counterpart to NPD_FLOWNO. It is not checked against NPD_FLOWNO, so
                 // both may be set, or only one.
-                _NPD_FLOWNOOFFLINE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NPD_FLOWNOOFFLINE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NPD_FLOWNOOFFLINE");
                 OnNPD_FLOWNOOFFLINEChanged();
             }
@@ -905,7 +905,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_COMPUTERNOOFFLINE
         {
@@ -917,7 +917,7 @@ namespace PrineZa
             {
                 OnNPD_COMPUTERNOOFFLINEChanging(value);
                 ReportPropertyChanging("NPD_COMPUTERNOOFFLINE");
-                _NPD_COMPUTERNOOFFLINE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NPD_COMPUTERNOOFFLINE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NPD_COMPUTERNOOFFLINE");
                 OnNPD_COMPUTERNOOFFLINEChanged();
             }
@@ -929,7 +929,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_Pos通订单号
         {
@@ -943,7 +943,7 @@ namespace PrineZa
                 ReportPropertyChanging("NPD_Pos通订单号");
                 // The property name mixes ASCII and CJK characters. The literal must match it
                 // character for character for the metadata lookup to succeed.
-                _NPD_Pos通订单号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NPD_Pos通订单号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NPD_Pos通订单号");
                 OnNPD_Pos通订单号Changed();
             }
@@ -955,7 +955,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_支付平台
         {
@@ -967,7 +967,7 @@ namespace PrineZa
             {
                 OnNPD_支付平台Changing(value);
                 ReportPropertyChanging("NPD_支付平台");
-                _NPD_支付平台 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NPD_支付平台 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NPD_支付平台");
                 OnNPD_支付平台Changed();
             }
@@ -979,7 +979,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_销售类型
         {
@@ -991,7 +991,7 @@ namespace PrineZa
             {
                 OnNPD_销售类型Changing(value);
                 ReportPropertyChanging("NPD_销售类型");
-                _NPD_销售类型 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NPD_销售类型 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NPD_销售类型");
                 OnNPD_销售类型Changed();
             }
@@ -1003,7 +1003,7 @@ namespace PrineZa
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NPD_年龄段
         {
@@ -1015,7 +1015,7 @@ namespace PrineZa
             {
                 OnNPD_年龄段Changing(value);
                 ReportPropertyChanging("NPD_年龄段");
-                _NPD_年龄段 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NPD_年龄段 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NPD_年龄段");
                 OnNPD_年龄段Changed();
             }

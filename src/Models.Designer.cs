@@ -1,7 +1,7 @@
 using System;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 
 #pragma warning disable 1591
@@ -1155,6 +1155,662 @@ namespace PrineZa
             }
         }
         private Nullable<global::System.Int32> _重要行;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="NW特价表")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class NW特价表 : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new NW特价表 object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        public static NW特价表 CreateNW特价表(global::System.Int64 id)
+        {
+            NW特价表 nW特价表 = new NW特价表();
+            nW特价表.ID = id;
+            return nW特价表;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                if (_ID != value)
+                {
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private global::System.Int64 _ID;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="CW_流水修改表")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class CW_流水修改表 : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new CW_流水修改表 object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        public static CW_流水修改表 CreateCW_流水修改表(global::System.Int64 id)
+        {
+            CW_流水修改表 cW_流水修改表 = new CW_流水修改表();
+            cW_流水修改表.ID = id;
+            return cW_流水修改表;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                if (_ID != value)
+                {
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private global::System.Int64 _ID;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="CL_陈列考核主表")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class CL_陈列考核主表 : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new CL_陈列考核主表 object.
+        /// </summary>
+        /// <param name="单号">Initial value of the 单号 property.</param>
+        public static CL_陈列考核主表 CreateCL_陈列考核主表(global::System.Int64 单号)
+        {
+            CL_陈列考核主表 cL_陈列考核主表 = new CL_陈列考核主表();
+            cL_陈列考核主表.单号 = 单号;
+            return cL_陈列考核主表;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 单号
+        {
+            get
+            {
+                return _单号;
+            }
+            set
+            {
+                if (_单号 != value)
+                {
+                    ReportPropertyChanging("单号");
+                    _单号 = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("单号");
+                }
+            }
+        }
+        private global::System.Int64 _单号;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_加盟巡店考核表")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class RS_加盟巡店考核表 : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new RS_加盟巡店考核表 object.
+        /// </summary>
+        /// <param name="单号">Initial value of the 单号 property.</param>
+        public static RS_加盟巡店考核表 CreateRS_加盟巡店考核表(global::System.Int64 单号)
+        {
+            RS_加盟巡店考核表 rS_加盟巡店考核表 = new RS_加盟巡店考核表();
+            rS_加盟巡店考核表.单号 = 单号;
+            return rS_加盟巡店考核表;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 单号
+        {
+            get
+            {
+                return _单号;
+            }
+            set
+            {
+                if (_单号 != value)
+                {
+                    ReportPropertyChanging("单号");
+                    _单号 = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("单号");
+                }
+            }
+        }
+        private global::System.Int64 _单号;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_加盟巡店考核明细")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class RS_加盟巡店考核明细 : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new RS_加盟巡店考核明细 object.
+        /// </summary>
+        /// <param name="mX_ID">Initial value of the MX_ID property.</param>
+        public static RS_加盟巡店考核明细 CreateRS_加盟巡店考核明细(global::System.Int64 mX_ID)
+        {
+            RS_加盟巡店考核明细 rS_加盟巡店考核明细 = new RS_加盟巡店考核明细();
+            rS_加盟巡店考核明细.MX_ID = mX_ID;
+            return rS_加盟巡店考核明细;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 MX_ID
+        {
+            get
+            {
+                return _MX_ID;
+            }
+            set
+            {
+                if (_MX_ID != value)
+                {
+                    ReportPropertyChanging("MX_ID");
+                    _MX_ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("MX_ID");
+                }
+            }
+        }
+        private global::System.Int64 _MX_ID;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int64> MX_单号
+        {
+            get
+            {
+                return _MX_单号;
+            }
+            set
+            {
+                ReportPropertyChanging("MX_单号");
+                _MX_单号 = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("MX_单号");
+            }
+        }
+        private Nullable<global::System.Int64> _MX_单号;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="ED_EMPDEPT")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class ED_EMPDEPT : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new ED_EMPDEPT object.
+        /// </summary>
+        /// <param name="eD_EMPCODE_EMP">Initial value of the ED_EMPCODE_EMP property.</param>
+        public static ED_EMPDEPT CreateED_EMPDEPT(global::System.String eD_EMPCODE_EMP)
+        {
+            ED_EMPDEPT eD_EMPDEPT = new ED_EMPDEPT();
+            eD_EMPDEPT.ED_EMPCODE_EMP = eD_EMPCODE_EMP;
+            return eD_EMPDEPT;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String ED_EMPCODE_EMP
+        {
+            get
+            {
+                return _ED_EMPCODE_EMP;
+            }
+            set
+            {
+                if (_ED_EMPCODE_EMP != value)
+                {
+                    ReportPropertyChanging("ED_EMPCODE_EMP");
+                    _ED_EMPCODE_EMP = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("ED_EMPCODE_EMP");
+                }
+            }
+        }
+        private global::System.String _ED_EMPCODE_EMP;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="LC_LOCATION")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class LC_LOCATION : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new LC_LOCATION object.
+        /// </summary>
+        /// <param name="lC_CODE">Initial value of the LC_CODE property.</param>
+        public static LC_LOCATION CreateLC_LOCATION(global::System.String lC_CODE)
+        {
+            LC_LOCATION lC_LOCATION = new LC_LOCATION();
+            lC_LOCATION.LC_CODE = lC_CODE;
+            return lC_LOCATION;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String LC_CODE
+        {
+            get
+            {
+                return _LC_CODE;
+            }
+            set
+            {
+                if (_LC_CODE != value)
+                {
+                    ReportPropertyChanging("LC_CODE");
+                    _LC_CODE = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("LC_CODE");
+                }
+            }
+        }
+        private global::System.String _LC_CODE;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="EMP_EMPLOYEE")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class EMP_EMPLOYEE : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new EMP_EMPLOYEE object.
+        /// </summary>
+        /// <param name="eMP_CODE">Initial value of the EMP_CODE property.</param>
+        public static EMP_EMPLOYEE CreateEMP_EMPLOYEE(global::System.String eMP_CODE)
+        {
+            EMP_EMPLOYEE eMP_EMPLOYEE = new EMP_EMPLOYEE();
+            eMP_EMPLOYEE.EMP_CODE = eMP_CODE;
+            return eMP_EMPLOYEE;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String EMP_CODE
+        {
+            get
+            {
+                return _EMP_CODE;
+            }
+            set
+            {
+                if (_EMP_CODE != value)
+                {
+                    ReportPropertyChanging("EMP_CODE");
+                    _EMP_CODE = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("EMP_CODE");
+                }
+            }
+        }
+        private global::System.String _EMP_CODE;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="MD_物流地址修改申请")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class MD_物流地址修改申请 : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new MD_物流地址修改申请 object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        public static MD_物流地址修改申请 CreateMD_物流地址修改申请(global::System.Int64 id)
+        {
+            MD_物流地址修改申请 mD_物流地址修改申请 = new MD_物流地址修改申请();
+            mD_物流地址修改申请.ID = id;
+            return mD_物流地址修改申请;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                if (_ID != value)
+                {
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private global::System.Int64 _ID;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="MD_丢货理赔操作表")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class MD_丢货理赔操作表 : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new MD_丢货理赔操作表 object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        public static MD_丢货理赔操作表 CreateMD_丢货理赔操作表(global::System.Int64 id)
+        {
+            MD_丢货理赔操作表 mD_丢货理赔操作表 = new MD_丢货理赔操作表();
+            mD_丢货理赔操作表.ID = id;
+            return mD_丢货理赔操作表;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                if (_ID != value)
+                {
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private global::System.Int64 _ID;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="MD_丢货理赔附表")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class MD_丢货理赔附表 : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new MD_丢货理赔附表 object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        public static MD_丢货理赔附表 CreateMD_丢货理赔附表(global::System.Int64 id)
+        {
+            MD_丢货理赔附表 mD_丢货理赔附表 = new MD_丢货理赔附表();
+            mD_丢货理赔附表.ID = id;
+            return mD_丢货理赔附表;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                if (_ID != value)
+                {
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private global::System.Int64 _ID;
+
+        #endregion
+
+    
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="MD_丢货理赔主表")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class MD_丢货理赔主表 : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new MD_丢货理赔主表 object.
+        /// </summary>
+        /// <param name="单号">Initial value of the 单号 property.</param>
+        public static MD_丢货理赔主表 CreateMD_丢货理赔主表(global::System.Int64 单号)
+        {
+            MD_丢货理赔主表 mD_丢货理赔主表 = new MD_丢货理赔主表();
+            mD_丢货理赔主表.单号 = 单号;
+            return mD_丢货理赔主表;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 单号
+        {
+            get
+            {
+                return _单号;
+            }
+            set
+            {
+                if (_单号 != value)
+                {
+                    ReportPropertyChanging("单号");
+                    _单号 = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("单号");
+                }
+            }
+        }
+        private global::System.Int64 _单号;
 
         #endregion
 

@@ -9,8 +9,8 @@ namespace PrineZa
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_员工转正考核主表")]
-    public partial class RS_员工转正考核主表 : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_员工转正考核主表")]
+    public partial class RS_员工转正考核主表 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// 创建一个新的 RS_员工转正考核主表 对象。
@@ -30,7 +30,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 单号
         {
@@ -49,7 +49,7 @@ namespace PrineZa
                     On单号Changing(value);
                     // This must match the mapped key property name exactly.
                     ReportPropertyChanging("单号");
-                    _单号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _单号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("单号");
                     On单号Changed();
                 }
@@ -62,7 +62,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 店号
         {
@@ -77,7 +77,7 @@ namespace PrineZa
                 OnIdChanging(value);
                 ReportPropertyChanging("店号");
                 // The true argument allows null store numbers.
-                _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("店号");
                 OnIdChanged();
             }
@@ -89,7 +89,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 考核人
         {
@@ -102,7 +102,7 @@ namespace PrineZa
                 OnInspectorChanging(value);
                 ReportPropertyChanging("考核人");
                 // Null is accepted, and every assignment is reported.
-                _Inspector = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Inspector = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("考核人");
                 OnInspectorChanged();
             }
@@ -114,7 +114,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> 考核时间
         {
@@ -127,7 +127,7 @@ namespace PrineZa
                 // Null clears the time. There is no range check.
                 On考核时间Changing(value);
                 ReportPropertyChanging("考核时间");
-                _考核时间 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _考核时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("考核时间");
                 On考核时间Changed();
             }
@@ -139,7 +139,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 状态
         {
@@ -152,7 +152,7 @@ namespace PrineZa
                 OnSstateChanging(value);
                 ReportPropertyChanging("状态");
                 // The status is free text. Nothing here restricts which values are allowed.
-                _Sstate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Sstate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("状态");
                 OnSstateChanged();
             }
@@ -164,7 +164,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 督导
         {
@@ -177,7 +177,7 @@ namespace PrineZa
                 OnGovernectChanging(value);
                 ReportPropertyChanging("督导");
                 // Nullable text, reported on every assignment.
-                _Governect = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Governect = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("督导");
                 OnGovernectChanged();
             }
@@ -189,7 +189,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 陈列师
         {
@@ -202,7 +202,7 @@ namespace PrineZa
                 OnlelistChanging(value);
                 ReportPropertyChanging("陈列师");
                 // Nullable text. The hook names follow the field, not the property.
-                _lelist = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _lelist = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("陈列师");
                 OnlelistChanged();
             }
@@ -214,7 +214,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 负责人
         {
@@ -227,7 +227,7 @@ namespace PrineZa
                 On负责人Changing(value);
                 ReportPropertyChanging("负责人");
                 // Nullable text, and every assignment is reported.
-                _负责人 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _负责人 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("负责人");
                 On负责人Changed();
             }
@@ -239,7 +239,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 备注
         {
@@ -252,7 +252,7 @@ namespace PrineZa
                 On备注Changing(value);
                 ReportPropertyChanging("备注");
                 // Nullable remark. Null and empty string are stored as different values.
-                _备注 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _备注 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("备注");
                 On备注Changed();
             }

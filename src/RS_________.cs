@@ -9,8 +9,8 @@ namespace PrineZa
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_销售秘籍考核主表")]
-    public partial class RS_销售秘籍考核主表 : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_销售秘籍考核主表")]
+    public partial class RS_销售秘籍考核主表 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// 创建一个新的 RS_销售秘籍考核主表 对象。
@@ -31,7 +31,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 单号
         {
@@ -54,7 +54,7 @@ namespace PrineZa
                     // to find the member, so a typo fails at run time, not at compile time.
                     ReportPropertyChanging("单号");
                     // For a non-nullable Int64, SetValidValue passes the value through unchanged.
-                    _单号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _单号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     // The changed report must come after the field is written, so the context
                     // records the new value as current.
                     ReportPropertyChanged("单号");
@@ -70,7 +70,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 店号
         {
@@ -89,7 +89,7 @@ namespace PrineZa
                 ReportPropertyChanging("店号");
                 // The second argument true lets null through, which matches IsNullable=true. An
                 // empty string is stored as given.
-                _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("店号");
                 OnIdChanged();
             }
@@ -101,7 +101,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 工号
         {
@@ -115,7 +115,7 @@ namespace PrineZa
                 ReportPropertyChanging("工号");
                 // Null is allowed. The same no-equality-check pattern applies as for 店号, so
                 // re-assigning an equal value still reports a change.
-                _StaffID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _StaffID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("工号");
                 OnStaffIDChanged();
             }
@@ -127,7 +127,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 督导
         {
@@ -140,7 +140,7 @@ namespace PrineZa
                 OnGovernectChanging(value);
                 ReportPropertyChanging("督导");
                 // Same pattern: null is accepted, and every assignment is reported.
-                _Governect = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Governect = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("督导");
                 OnGovernectChanged();
             }
@@ -152,7 +152,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> 考核时间
         {
@@ -168,7 +168,7 @@ namespace PrineZa
                 ReportPropertyChanging("考核时间");
                 // SetValidValue on a nullable value type returns the value as given, null
                 // included.
-                _DATE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("考核时间");
                 OnDATEChanged();
             }
@@ -180,7 +180,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 考核人
         {
@@ -193,7 +193,7 @@ namespace PrineZa
                 OnInspectorChanging(value);
                 ReportPropertyChanging("考核人");
                 // Null is accepted, and every assignment is reported even when the value is equal.
-                _Inspector = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Inspector = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("考核人");
                 OnInspectorChanged();
             }
@@ -205,7 +205,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> 公司指派
         {
@@ -221,7 +221,7 @@ namespace PrineZa
                 ReportPropertyChanging("公司指派");
                 // This is a three-state flag: true, false or null. Code reading it must handle
                 // null separately from false.
-                _company = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _company = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("公司指派");
                 OncompanyanizeChanged();
             }
@@ -233,7 +233,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> 督导指派
         {
@@ -247,7 +247,7 @@ namespace PrineZa
                 ReportPropertyChanging("督导指派");
                 // Another three-state flag. It is stored independently of 公司指派, and nothing here
                 // keeps the two consistent.
-                _Cadre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Cadre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("督导指派");
                 On_CadreChanged();
             }
@@ -259,7 +259,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> 自考
         {
@@ -273,7 +273,7 @@ namespace PrineZa
                 ReportPropertyChanging("自考");
                 // Another three-state flag. Nothing in this class enforces that only one of the
                 // assignment flags is true.
-                _Onself = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Onself = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("自考");
                 OnOnselfChanged();
             }
@@ -285,7 +285,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 极差人员
         {
@@ -299,7 +299,7 @@ namespace PrineZa
                 ReportPropertyChanging("极差人员");
                 // This is free text, and null is allowed. Nothing here checks that it names a real
                 // person.
-                _worst = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _worst = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("极差人员");
                 OnworstanizeChanged();
             }
@@ -311,7 +311,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 极好人员
         {
@@ -324,7 +324,7 @@ namespace PrineZa
                 OnBestanizeChanging(value);
                 ReportPropertyChanging("极好人员");
                 // Free text, nullable, reported on every assignment.
-                _Best = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Best = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("极好人员");
                 OnBestanizeChanged();
             }
@@ -336,7 +336,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 状态
         {
@@ -350,7 +350,7 @@ namespace PrineZa
                 ReportPropertyChanging("状态");
                 // The status is a plain string with no set of allowed values enforced here.
                 // Comparisons elsewhere must match the stored text exactly.
-                _Sstate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Sstate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("状态");
                 OnSstateChanged();
             }
@@ -362,7 +362,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> 总分
         {
@@ -376,7 +376,7 @@ namespace PrineZa
                 ReportPropertyChanging("总分");
                 // The total is stored as given. It is not computed from detail rows here, so it
                 // can disagree with them until something else sets it.
-                _Scoresz = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Scoresz = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总分");
                 OnScoreszChanged();
             }
@@ -388,7 +388,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 职位
         {
@@ -401,7 +401,7 @@ namespace PrineZa
                 OnPositionChanging(value);
                 ReportPropertyChanging("职位");
                 // Nullable text, and every assignment is reported.
-                _Position = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Position = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("职位");
                 OnPositionChanged();
             }
@@ -413,7 +413,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 好在哪
         {
@@ -426,7 +426,7 @@ namespace PrineZa
                 OnGoodatChanging(value);
                 ReportPropertyChanging("好在哪");
                 // Nullable remark text. Null and empty string are different stored values.
-                _goodat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _goodat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("好在哪");
                 OnGoodatChanged();
             }
@@ -438,7 +438,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 差在哪
         {
@@ -451,7 +451,7 @@ namespace PrineZa
                 OnwbatanizeChanging(value);
                 ReportPropertyChanging("差在哪");
                 // Same as 好在哪: nullable text, reported on every assignment.
-                _wbat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _wbat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("差在哪");
                 OnwbatanizeChanged();
             }
@@ -463,7 +463,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 奖罚人员
         {
@@ -476,7 +476,7 @@ namespace PrineZa
                 OnincludeanizeChanging(value);
                 ReportPropertyChanging("奖罚人员");
                 // Free text, nullable. Nothing here validates it.
-                _include = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _include = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("奖罚人员");
                 OnincludeanizeChanged();
             }
@@ -488,7 +488,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> 管辖指派
         {
@@ -501,7 +501,7 @@ namespace PrineZa
                 OnlaborsanizeChanging(value);
                 ReportPropertyChanging("管辖指派");
                 // A three-state flag, set independently of the other assignment flags.
-                _labors = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _labors = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("管辖指派");
                 OnlaborsanizeChanged();
             }
@@ -513,7 +513,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 连带人员
         {
@@ -526,7 +526,7 @@ namespace PrineZa
                 OnnitemanizeChanging(value);
                 ReportPropertyChanging("连带人员");
                 // Nullable text, and every assignment raises notifications.
-                _nitem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _nitem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("连带人员");
                 OnnitemanizeChanged();
             }

@@ -9,8 +9,8 @@ namespace PrineZa
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_直营巡店考核明细表")]
-    public partial class RS_直营巡店考核明细表 : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_直营巡店考核明细表")]
+    public partial class RS_直营巡店考核明细表 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// 创建一个新的 RS_直营巡店考核明细表 对象。
@@ -30,7 +30,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 MX_ID
         {
@@ -49,7 +49,7 @@ namespace PrineZa
                     // prefix, because its properties carry the prefix. Each string must match its
                     // own property.
                     ReportPropertyChanging("MX_ID");
-                    _MX_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MX_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MX_ID");
                     OnMX_IDChanged();
                 }
@@ -62,7 +62,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> MX_单号
         {
@@ -77,7 +77,7 @@ namespace PrineZa
                 OnMX_单号Changing(value);
                 ReportPropertyChanging("MX_单号");
                 // Null passes through unchanged.
-                _MX_单号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MX_单号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MX_单号");
                 OnMX_单号Changed();
             }
@@ -89,7 +89,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MX_考核项目
         {
@@ -102,7 +102,7 @@ namespace PrineZa
                 OnMX_考核项目Changing(value);
                 ReportPropertyChanging("MX_考核项目");
                 // Passing true allows null item text.
-                _MX_考核项目 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MX_考核项目 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MX_考核项目");
                 OnMX_考核项目Changed();
             }
@@ -114,7 +114,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MX_考核内容
         {
@@ -127,7 +127,7 @@ namespace PrineZa
                 OnMX_考核内容Changing(value);
                 ReportPropertyChanging("MX_考核内容");
                 // Nullable text, reported on every assignment.
-                _MX_考核内容 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MX_考核内容 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MX_考核内容");
                 OnMX_考核内容Changed();
             }
@@ -139,7 +139,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> MX_权重
         {
@@ -153,7 +153,7 @@ namespace PrineZa
                 ReportPropertyChanging("MX_权重");
                 // The weight is stored with no range check. Null must be handled by whatever
                 // aggregates items.
-                _MX_权重 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MX_权重 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MX_权重");
                 OnMX_权重Changed();
             }
@@ -165,7 +165,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> MX_评分
         {
@@ -179,7 +179,7 @@ namespace PrineZa
                 ReportPropertyChanging("MX_评分");
                 // The score is stored as given. Null is distinct from 0, and nothing here bounds
                 // it by MX_权重.
-                _MX_评分 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MX_评分 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MX_评分");
                 OnMX_评分Changed();
             }
@@ -191,7 +191,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MX_备注
         {
@@ -204,7 +204,7 @@ namespace PrineZa
                 OnMX_备注Changing(value);
                 ReportPropertyChanging("MX_备注");
                 // Nullable remark text.
-                _MX_备注 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MX_备注 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MX_备注");
                 OnMX_备注Changed();
             }
@@ -216,7 +216,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> MX_重要行
         {
@@ -229,7 +229,7 @@ namespace PrineZa
                 OnMX_重要行Changing(value);
                 ReportPropertyChanging("MX_重要行");
                 // A nullable Int32. Its allowed values are not defined in this class.
-                _MX_重要行 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MX_重要行 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MX_重要行");
                 OnMX_重要行Changed();
             }
@@ -241,7 +241,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MX_考核大项
         {
@@ -255,7 +255,7 @@ namespace PrineZa
                 ReportPropertyChanging("MX_考核大项");
                 // The category field is free text. Items that should group together must carry
                 // identical strings, because nothing here normalises them.
-                _MX_考核大项 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MX_考核大项 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MX_考核大项");
                 OnMX_考核大项Changed();
             }
@@ -267,7 +267,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MX_分类1
         {
@@ -280,7 +280,7 @@ namespace PrineZa
                 OnMX_分类1Changing(value);
                 ReportPropertyChanging("MX_分类1");
                 // Same as MX_考核大项: nullable text compared as stored, reported on every assignment.
-                _MX_分类1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MX_分类1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MX_分类1");
                 OnMX_分类1Changed();
             }

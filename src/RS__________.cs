@@ -9,8 +9,8 @@ namespace PrineZa
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_员工转正考核明细表")]
-    public partial class RS_员工转正考核明细表 : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PrineZa", Name="RS_员工转正考核明细表")]
+    public partial class RS_员工转正考核明细表 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// 创建一个新的 RS_员工转正考核明细表 对象。
@@ -30,7 +30,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 MX_ID
         {
@@ -47,7 +47,7 @@ namespace PrineZa
                     OnMX_IDChanging(value);
                     // The reported name must equal the mapped property name, MX_ID.
                     ReportPropertyChanging("MX_ID");
-                    _MX_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MX_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MX_ID");
                     OnMX_IDChanged();
                 }
@@ -60,7 +60,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> MX_单号
         {
@@ -75,7 +75,7 @@ namespace PrineZa
                 OnMX_单号Changing(value);
                 ReportPropertyChanging("MX_单号");
                 // Null passes through, and there is no check that the master record exists.
-                _MX_单号 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MX_单号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MX_单号");
                 OnMX_单号Changed();
             }
@@ -87,7 +87,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 考核项目
         {
@@ -102,7 +102,7 @@ namespace PrineZa
                 // follows the property name, so this string must not be changed to the field name.
                 ReportPropertyChanging("考核项目");
                 // Passing true allows null.
-                _MX_考核项目 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MX_考核项目 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("考核项目");
                 OnMX_考核项目Changed();
             }
@@ -114,7 +114,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 考核内容
         {
@@ -127,7 +127,7 @@ namespace PrineZa
                 OnMX_考核内容Changing(value);
                 // The name string drops the field's MX_ prefix, matching the property.
                 ReportPropertyChanging("考核内容");
-                _MX_考核内容 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MX_考核内容 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("考核内容");
                 OnMX_考核内容Changed();
             }
@@ -139,7 +139,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> 权重
         {
@@ -153,7 +153,7 @@ namespace PrineZa
                 ReportPropertyChanging("权重");
                 // The weight is stored as given, with no range check. A null weight must be
                 // handled by whatever combines weights and scores.
-                _MX_权重 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MX_权重 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("权重");
                 OnMX_权重Changed();
             }
@@ -165,7 +165,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> 评分
         {
@@ -179,7 +179,7 @@ namespace PrineZa
                 ReportPropertyChanging("评分");
                 // The score is stored as given. Null is distinct from 0, and nothing here relates
                 // it to 权重.
-                _MX_评分 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MX_评分 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("评分");
                 OnMX_评分Changed();
             }
@@ -191,7 +191,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String 备注
         {
@@ -204,7 +204,7 @@ namespace PrineZa
                 OnMX_备注Changing(value);
                 ReportPropertyChanging("备注");
                 // Nullable text, reported on every assignment.
-                _MX_备注 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MX_备注 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("备注");
                 OnMX_备注Changed();
             }
@@ -216,7 +216,7 @@ namespace PrineZa
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> 重要行
         {
@@ -229,7 +229,7 @@ namespace PrineZa
                 OnMX_重要行Changing(value);
                 ReportPropertyChanging("重要行");
                 // A nullable Int32. The values it takes are not defined here.
-                _MX_重要行 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MX_重要行 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("重要行");
                 OnMX_重要行Changed();
             }

@@ -1,8 +1,8 @@
 namespace PrineZa
 {
     using System;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     
@@ -730,8 +730,8 @@ namespace PrineZa
 namespace PrineZa
 {
     using System;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     
