@@ -56,7 +56,7 @@ namespace PrineZa.Tests
             });
             using var context = new EntitiesTT(db);
             Same(sale1, context.NSD_NEWSHOPSALEDETAIL.Single(s => s.NSD_NO == "1"));
-            Same(sale2, context.NSD_NEWSHOPSALEDETAIL.Single(s => s.NSD_NO == "2"));
+            Same(sale2, context.NSD_NEWSHOPSALEDETAIL.Single(s => s.NSD_GUID == sale2.NSD_GUID));
             Same(pay, context.NPD_NEWSHOPPAYDETAIL.Single(p => p.NPD_ID == 1));
             Same(wx, context.Wx_门店销售明细.Single(w => w.ID == 1));
             Same(edit, context.CW_流水修改表.Single(e => e.ID == 5));
@@ -68,14 +68,24 @@ namespace PrineZa.Tests
             var day = new DateTime(2026, 12, 14);
             var move1 = Filled(SSM_SHOPSTOCKMOVE.CreateSSM_SHOPSTOCKMOVE("S001", day, 1, "-", 0, 0, 0, "-", day, day), 1);
             var move2 = Filled(SSM_SHOPSTOCKMOVE.CreateSSM_SHOPSTOCKMOVE("S001", day, 2, "-", 0, 0, 0, "-", day, day), 2);
+            var utc = DateTime.UtcNow;
             var db = Saved(c =>
             {
                 c.AddToSSM_SHOPSTOCKMOVE(move1);
                 c.AddToSSM_SHOPSTOCKMOVE(move2);
+                c.AddToSSM_SHOPSTOCKMOVE(SSM_SHOPSTOCKMOVE.CreateSSM_SHOPSTOCKMOVE("S001", utc, 3, "-", 0, 1, 1, "入", utc, utc));
             });
-            using var context = new EntitiesTT(db);
-            Same(move1, context.SSM_SHOPSTOCKMOVE.Single(m => m.SSM_ID == 1));
-            Same(move2, context.SSM_SHOPSTOCKMOVE.Single(m => m.SSM_ID == 2));
+            using (var context = new EntitiesTT(db))
+            {
+                context.SSM_SHOPSTOCKMOVE.Single(m => m.SSM_ID == 3).SSM_QTY = 2;
+                Assert.Equal(1, context.SaveChanges());
+            }
+            using (var context = new EntitiesTT(db))
+            {
+                Same(move1, context.SSM_SHOPSTOCKMOVE.Single(m => m.SSM_ID == 1));
+                Same(move2, context.SSM_SHOPSTOCKMOVE.Single(m => m.SSM_ID == 2));
+                Assert.Equal(2, context.SSM_SHOPSTOCKMOVE.Single(m => m.SSM_DATE == utc).SSM_QTY);
+            }
         }
 
         [Fact]

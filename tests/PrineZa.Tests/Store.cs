@@ -29,17 +29,14 @@ namespace PrineZa.Tests
             return connectionString;
         }
 
-        /// <summary>A new database file of its own; returns its EntitiesTT connection string.</summary>
+        /// <summary>A new database file of its own; returns the named EntitiesTT connection string with that file as its data source.</summary>
         public static string Fresh()
         {
             var path = Path.Combine(AppContext.BaseDirectory, Guid.NewGuid().ToString("N") + ".db");
             Create(path);
-            return new EntityConnectionStringBuilder
-            {
-                Metadata = "res://*/Models.csdl|res://*/Models.ssdl|res://*/Models.msl",
-                Provider = "System.Data.SQLite.EF6",
-                ProviderConnectionString = "data source=" + path,
-            }.ConnectionString;
+            var builder = new EntityConnectionStringBuilder(ConfigurationManager.ConnectionStrings["EntitiesTT"].ConnectionString);
+            builder.ProviderConnectionString = new SQLiteConnectionStringBuilder(builder.ProviderConnectionString) { DataSource = path }.ConnectionString;
+            return builder.ConnectionString;
         }
 
         static void Create(string path)
