@@ -403,20 +403,17 @@ namespace PrineZa
             }
             set
             {
-                // The hooks for this property use an Onms_ prefix rather than OnMJ_. A partial
-                // implementation written with OnMJ_ would not bind, and the compiler would drop
-                // the call without warning.
-                Onms_是否吊牌价Changing(value);
+                OnMJ_是否吊牌价Changing(value);
                 ReportPropertyChanging("是否吊牌价");
                 // Null, true and false are three distinct stored states.
                 _是否吊牌价 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("是否吊牌价");
-                Onms_是否吊牌价Changed();
+                OnMJ_是否吊牌价Changed();
             }
         }
         private Nullable<bool> _是否吊牌价;
-        partial void Onms_是否吊牌价Changing(Nullable<bool> value);
-        partial void Onms_是否吊牌价Changed();
+        partial void OnMJ_是否吊牌价Changing(Nullable<bool> value);
+        partial void OnMJ_是否吊牌价Changed();
 
         [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

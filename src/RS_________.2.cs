@@ -68,23 +68,23 @@ namespace PrineZa
         {
             get
             {
-                return _Id;
+                return _店号;
             }
             set
             {
                 // There is no equality check, so every assignment, even of the same value, raises
                 // both reports.
-                OnIdChanging(value);
+                On店号Changing(value);
                 ReportPropertyChanging("店号");
                 // The true argument allows null store numbers.
-                _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _店号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("店号");
-                OnIdChanged();
+                On店号Changed();
             }
         }
-        private global::System.String _Id;
-        partial void OnIdChanging(global::System.String value);
-        partial void OnIdChanged();
+        private global::System.String _店号;
+        partial void On店号Changing(global::System.String value);
+        partial void On店号Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -95,21 +95,21 @@ namespace PrineZa
         {
             get
             {
-                return _Inspector;
+                return _考核人;
             }
             set
             {
-                OnInspectorChanging(value);
+                On考核人Changing(value);
                 ReportPropertyChanging("考核人");
                 // Null is accepted, and every assignment is reported.
-                _Inspector = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _考核人 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("考核人");
-                OnInspectorChanged();
+                On考核人Changed();
             }
         }
-        private global::System.String _Inspector;
-        partial void OnInspectorChanging(global::System.String value);
-        partial void OnInspectorChanged();
+        private global::System.String _考核人;
+        partial void On考核人Changing(global::System.String value);
+        partial void On考核人Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -145,21 +145,21 @@ namespace PrineZa
         {
             get
             {
-                return _Sstate;
+                return _状态;
             }
             set
             {
-                OnSstateChanging(value);
+                On状态Changing(value);
                 ReportPropertyChanging("状态");
                 // The status is free text. Nothing here restricts which values are allowed.
-                _Sstate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _状态 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("状态");
-                OnSstateChanged();
+                On状态Changed();
             }
         }
-        private global::System.String _Sstate;
-        partial void OnSstateChanging(global::System.String value);
-        partial void OnSstateChanged();
+        private global::System.String _状态;
+        partial void On状态Changing(global::System.String value);
+        partial void On状态Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -170,21 +170,21 @@ namespace PrineZa
         {
             get
             {
-                return _Governect;
+                return _督导;
             }
             set
             {
-                OnGovernectChanging(value);
+                On督导Changing(value);
                 ReportPropertyChanging("督导");
                 // Nullable text, reported on every assignment.
-                _Governect = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _督导 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("督导");
-                OnGovernectChanged();
+                On督导Changed();
             }
         }
-        private global::System.String _Governect;
-        partial void OnGovernectChanging(global::System.String value);
-        partial void OnGovernectChanged();
+        private global::System.String _督导;
+        partial void On督导Changing(global::System.String value);
+        partial void On督导Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -195,21 +195,21 @@ namespace PrineZa
         {
             get
             {
-                return _lelist;
+                return _陈列师;
             }
             set
             {
-                OnlelistChanging(value);
+                On陈列师Changing(value);
                 ReportPropertyChanging("陈列师");
-                // Nullable text. The hook names follow the field, not the property.
-                _lelist = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                // Nullable text.
+                _陈列师 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("陈列师");
-                OnlelistChanged();
+                On陈列师Changed();
             }
         }
-        private global::System.String _lelist;
-        partial void OnlelistChanging(global::System.String value);
-        partial void OnlelistChanged();
+        private global::System.String _陈列师;
+        partial void On陈列师Changing(global::System.String value);
+        partial void On陈列师Changed();
 
         /// <summary>
         /// No Metadata Documentation available.

@@ -49,7 +49,7 @@ namespace PrineZa
                     // If no other part of this partial class implements this hook, the compiler
                     // removes the call. A hook that does exist runs before the context hears about
                     // the change, so it sees the old field value.
-                    OnWhereChanging(value);
+                    On单号Changing(value);
                     // This string must match the mapped property name exactly. The context uses it
                     // to find the member, so a typo fails at run time, not at compile time.
                     ReportPropertyChanging("单号");
@@ -59,13 +59,13 @@ namespace PrineZa
                     // records the new value as current.
                     ReportPropertyChanged("单号");
                     // Runs after the notification, so a hook here sees the stored value.
-                    OnWhereChanged();
+                    On单号Changed();
                 }
             }
         }
         private global::System.Int64 _单号;
-        partial void OnWhereChanging(global::System.Int64 value);
-        partial void OnWhereChanged();
+        partial void On单号Changing(global::System.Int64 value);
+        partial void On单号Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -76,27 +76,27 @@ namespace PrineZa
         {
             get
             {
-                return _Id;
+                return _店号;
             }
             set
             {
                 // Unlike the key, this setter has no equality check. Assigning the same string
                 // again still calls both hooks and both reports, so the property can be tracked as
                 // modified.
-                OnIdChanging(value);
+                On店号Changing(value);
                 // The reported name is the Chinese property name, not the field name, because
                 // tracking goes by the mapped member.
                 ReportPropertyChanging("店号");
                 // The second argument true lets null through, which matches IsNullable=true. An
                 // empty string is stored as given.
-                _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _店号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("店号");
-                OnIdChanged();
+                On店号Changed();
             }
         }
-        private global::System.String _Id;
-        partial void OnIdChanging(global::System.String value);
-        partial void OnIdChanged();
+        private global::System.String _店号;
+        partial void On店号Changing(global::System.String value);
+        partial void On店号Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -107,22 +107,22 @@ namespace PrineZa
         {
             get
             {
-                return _StaffID;
+                return _工号;
             }
             set
             {
-                OnStaffIDChanging(value);
+                On工号Changing(value);
                 ReportPropertyChanging("工号");
                 // Null is allowed. The same no-equality-check pattern applies as for 店号, so
                 // re-assigning an equal value still reports a change.
-                _StaffID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _工号 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("工号");
-                OnStaffIDChanged();
+                On工号Changed();
             }
         }
-        private global::System.String _StaffID;
-        partial void OnStaffIDChanging(global::System.String value);
-        partial void OnStaffIDChanged();
+        private global::System.String _工号;
+        partial void On工号Changing(global::System.String value);
+        partial void On工号Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -133,21 +133,21 @@ namespace PrineZa
         {
             get
             {
-                return _Governect;
+                return _督导;
             }
             set
             {
-                OnGovernectChanging(value);
+                On督导Changing(value);
                 ReportPropertyChanging("督导");
                 // Same pattern: null is accepted, and every assignment is reported.
-                _Governect = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _督导 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("督导");
-                OnGovernectChanged();
+                On督导Changed();
             }
         }
-        private global::System.String _Governect;
-        partial void OnGovernectChanging(global::System.String value);
-        partial void OnGovernectChanged();
+        private global::System.String _督导;
+        partial void On督导Changing(global::System.String value);
+        partial void On督导Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -158,24 +158,24 @@ namespace PrineZa
         {
             get
             {
-                return _DATE;
+                return _考核时间;
             }
             set
             {
                 // For a nullable DateTime, null clears the assessment time. There is no range
                 // check here.
-                OnDATEChanging(value);
+                On考核时间Changing(value);
                 ReportPropertyChanging("考核时间");
                 // SetValidValue on a nullable value type returns the value as given, null
                 // included.
-                _DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _考核时间 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("考核时间");
-                OnDATEChanged();
+                On考核时间Changed();
             }
         }
-        private Nullable<global::System.DateTime> _DATE;
-        partial void OnDATEChanging(Nullable<global::System.DateTime> value);
-        partial void OnDATEChanged();
+        private Nullable<global::System.DateTime> _考核时间;
+        partial void On考核时间Changing(Nullable<global::System.DateTime> value);
+        partial void On考核时间Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -186,21 +186,21 @@ namespace PrineZa
         {
             get
             {
-                return _Inspector;
+                return _考核人;
             }
             set
             {
-                OnInspectorChanging(value);
+                On考核人Changing(value);
                 ReportPropertyChanging("考核人");
                 // Null is accepted, and every assignment is reported even when the value is equal.
-                _Inspector = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _考核人 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("考核人");
-                OnInspectorChanged();
+                On考核人Changed();
             }
         }
-        private global::System.String _Inspector;
-        partial void OnInspectorChanging(global::System.String value);
-        partial void OnInspectorChanged();
+        private global::System.String _考核人;
+        partial void On考核人Changing(global::System.String value);
+        partial void On考核人Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -211,24 +211,22 @@ namespace PrineZa
         {
             get
             {
-                return _company;
+                return _公司指派;
             }
             set
             {
-                // The hook name does not follow the property name. Any partial implementation must
-                // use this exact signature, or it will never be called.
-                OncompanyanizeChanging(value);
+                On公司指派Changing(value);
                 ReportPropertyChanging("公司指派");
                 // This is a three-state flag: true, false or null. Code reading it must handle
                 // null separately from false.
-                _company = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _公司指派 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("公司指派");
-                OncompanyanizeChanged();
+                On公司指派Changed();
             }
         }
-        private Nullable<global::System.Boolean> _company;
-        partial void OncompanyanizeChanging(Nullable<global::System.Boolean> value);
-        partial void OncompanyanizeChanged();
+        private Nullable<global::System.Boolean> _公司指派;
+        partial void On公司指派Changing(Nullable<global::System.Boolean> value);
+        partial void On公司指派Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -239,22 +237,22 @@ namespace PrineZa
         {
             get
             {
-                return _Cadre;
+                return _督导指派;
             }
             set
             {
-                On_CadreChanging(value);
+                On督导指派Changing(value);
                 ReportPropertyChanging("督导指派");
                 // Another three-state flag. It is stored independently of 公司指派, and nothing here
                 // keeps the two consistent.
-                _Cadre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _督导指派 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("督导指派");
-                On_CadreChanged();
+                On督导指派Changed();
             }
         }
-        private Nullable<global::System.Boolean> _Cadre;
-        partial void On_CadreChanging(Nullable<global::System.Boolean> value);
-        partial void On_CadreChanged();
+        private Nullable<global::System.Boolean> _督导指派;
+        partial void On督导指派Changing(Nullable<global::System.Boolean> value);
+        partial void On督导指派Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -265,22 +263,22 @@ namespace PrineZa
         {
             get
             {
-                return _Onself;
+                return _自考;
             }
             set
             {
-                OnOnselfChanging(value);
+                On自考Changing(value);
                 ReportPropertyChanging("自考");
                 // Another three-state flag. Nothing in this class enforces that only one of the
                 // assignment flags is true.
-                _Onself = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _自考 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("自考");
-                OnOnselfChanged();
+                On自考Changed();
             }
         }
-        private Nullable<global::System.Boolean> _Onself;
-        partial void OnOnselfChanging(Nullable<global::System.Boolean> value);
-        partial void OnOnselfChanged();
+        private Nullable<global::System.Boolean> _自考;
+        partial void On自考Changing(Nullable<global::System.Boolean> value);
+        partial void On自考Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -291,22 +289,22 @@ namespace PrineZa
         {
             get
             {
-                return _worst;
+                return _极差人员;
             }
             set
             {
-                OnworstanizeChanging(value);
+                On极差人员Changing(value);
                 ReportPropertyChanging("极差人员");
                 // This is free text, and null is allowed. Nothing here checks that it names a real
                 // person.
-                _worst = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _极差人员 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("极差人员");
-                OnworstanizeChanged();
+                On极差人员Changed();
             }
         }
-        private global::System.String _worst;
-        partial void OnworstanizeChanging(global::System.String value);
-        partial void OnworstanizeChanged();
+        private global::System.String _极差人员;
+        partial void On极差人员Changing(global::System.String value);
+        partial void On极差人员Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -317,21 +315,21 @@ namespace PrineZa
         {
             get
             {
-                return _Best;
+                return _极好人员;
             }
             set
             {
-                OnBestanizeChanging(value);
+                On极好人员Changing(value);
                 ReportPropertyChanging("极好人员");
                 // Free text, nullable, reported on every assignment.
-                _Best = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _极好人员 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("极好人员");
-                OnBestanizeChanged();
+                On极好人员Changed();
             }
         }
-        private global::System.String _Best;
-        partial void OnBestanizeChanging(global::System.String value);
-        partial void OnBestanizeChanged();
+        private global::System.String _极好人员;
+        partial void On极好人员Changing(global::System.String value);
+        partial void On极好人员Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -342,22 +340,22 @@ namespace PrineZa
         {
             get
             {
-                return _Sstate;
+                return _状态;
             }
             set
             {
-                OnSstateChanging(value);
+                On状态Changing(value);
                 ReportPropertyChanging("状态");
                 // The status is a plain string with no set of allowed values enforced here.
                 // Comparisons elsewhere must match the stored text exactly.
-                _Sstate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _状态 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("状态");
-                OnSstateChanged();
+                On状态Changed();
             }
         }
-        private global::System.String _Sstate;
-        partial void OnSstateChanging(global::System.String value);
-        partial void OnSstateChanged();
+        private global::System.String _状态;
+        partial void On状态Changing(global::System.String value);
+        partial void On状态Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -368,22 +366,22 @@ namespace PrineZa
         {
             get
             {
-                return _Scoresz;
+                return _总分;
             }
             set
             {
-                OnScoreszChanging(value);
+                On总分Changing(value);
                 ReportPropertyChanging("总分");
                 // The total is stored as given. It is not computed from detail rows here, so it
                 // can disagree with them until something else sets it.
-                _Scoresz = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _总分 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("总分");
-                OnScoreszChanged();
+                On总分Changed();
             }
         }
-        private Nullable<global::System.Decimal> _Scoresz;
-        partial void OnScoreszChanging(Nullable<global::System.Decimal> value);
-        partial void OnScoreszChanged();
+        private Nullable<global::System.Decimal> _总分;
+        partial void On总分Changing(Nullable<global::System.Decimal> value);
+        partial void On总分Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -394,21 +392,21 @@ namespace PrineZa
         {
             get
             {
-                return _Position;
+                return _职位;
             }
             set
             {
-                OnPositionChanging(value);
+                On职位Changing(value);
                 ReportPropertyChanging("职位");
                 // Nullable text, and every assignment is reported.
-                _Position = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _职位 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("职位");
-                OnPositionChanged();
+                On职位Changed();
             }
         }
-        private global::System.String _Position;
-        partial void OnPositionChanging(global::System.String value);
-        partial void OnPositionChanged();
+        private global::System.String _职位;
+        partial void On职位Changing(global::System.String value);
+        partial void On职位Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -419,21 +417,21 @@ namespace PrineZa
         {
             get
             {
-                return _goodat;
+                return _好在哪;
             }
             set
             {
-                OnGoodatChanging(value);
+                On好在哪Changing(value);
                 ReportPropertyChanging("好在哪");
                 // Nullable remark text. Null and empty string are different stored values.
-                _goodat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _好在哪 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("好在哪");
-                OnGoodatChanged();
+                On好在哪Changed();
             }
         }
-        private global::System.String _goodat;
-        partial void OnGoodatChanging(global::System.String value);
-        partial void OnGoodatChanged();
+        private global::System.String _好在哪;
+        partial void On好在哪Changing(global::System.String value);
+        partial void On好在哪Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -444,21 +442,21 @@ namespace PrineZa
         {
             get
             {
-                return _wbat;
+                return _差在哪;
             }
             set
             {
-                OnwbatanizeChanging(value);
+                On差在哪Changing(value);
                 ReportPropertyChanging("差在哪");
                 // Same as 好在哪: nullable text, reported on every assignment.
-                _wbat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _差在哪 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("差在哪");
-                OnwbatanizeChanged();
+                On差在哪Changed();
             }
         }
-        private global::System.String _wbat;
-        partial void OnwbatanizeChanging(global::System.String value);
-        partial void OnwbatanizeChanged();
+        private global::System.String _差在哪;
+        partial void On差在哪Changing(global::System.String value);
+        partial void On差在哪Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -469,21 +467,21 @@ namespace PrineZa
         {
             get
             {
-                return _include;
+                return _奖罚人员;
             }
             set
             {
-                OnincludeanizeChanging(value);
+                On奖罚人员Changing(value);
                 ReportPropertyChanging("奖罚人员");
                 // Free text, nullable. Nothing here validates it.
-                _include = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _奖罚人员 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("奖罚人员");
-                OnincludeanizeChanged();
+                On奖罚人员Changed();
             }
         }
-        private global::System.String _include;
-        partial void OnincludeanizeChanging(global::System.String value);
-        partial void OnincludeanizeChanged();
+        private global::System.String _奖罚人员;
+        partial void On奖罚人员Changing(global::System.String value);
+        partial void On奖罚人员Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -494,21 +492,21 @@ namespace PrineZa
         {
             get
             {
-                return _labors;
+                return _管辖指派;
             }
             set
             {
-                OnlaborsanizeChanging(value);
+                On管辖指派Changing(value);
                 ReportPropertyChanging("管辖指派");
                 // A three-state flag, set independently of the other assignment flags.
-                _labors = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _管辖指派 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("管辖指派");
-                OnlaborsanizeChanged();
+                On管辖指派Changed();
             }
         }
-        private Nullable<global::System.Boolean> _labors;
-        partial void OnlaborsanizeChanging(Nullable<global::System.Boolean> value);
-        partial void OnlaborsanizeChanged();
+        private Nullable<global::System.Boolean> _管辖指派;
+        partial void On管辖指派Changing(Nullable<global::System.Boolean> value);
+        partial void On管辖指派Changed();
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -519,21 +517,21 @@ namespace PrineZa
         {
             get
             {
-                return _nitem;
+                return _连带人员;
             }
             set
             {
-                OnnitemanizeChanging(value);
+                On连带人员Changing(value);
                 ReportPropertyChanging("连带人员");
                 // Nullable text, and every assignment raises notifications.
-                _nitem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _连带人员 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("连带人员");
-                OnnitemanizeChanged();
+                On连带人员Changed();
             }
         }
-        private global::System.String _nitem;
-        partial void OnnitemanizeChanging(global::System.String value);
-        partial void OnnitemanizeChanged();
+        private global::System.String _连带人员;
+        partial void On连带人员Changing(global::System.String value);
+        partial void On连带人员Changed();
 
         #endregion
 
