@@ -471,7 +471,7 @@ namespace PrineZa {
         }
         private Nullable<global::System.Boolean> _SSM_77数据;
 
-        #region 切分方法
+        #region 分部方法
 
         partial void OnSSM_LCCODE_LCChanging(global::System.String value);
         partial void OnSSM_LCCODE_LCChanged();
@@ -887,7 +887,7 @@ namespace PrineZa {
         }
         private Nullable<global::System.Boolean> _TT已同步;
 
-        #region 切分方法
+        #region 分部方法
 
         partial void OnIDChanging(global::System.Int64 value);
         partial void OnIDChanged();
